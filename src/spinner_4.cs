@@ -14,7 +14,7 @@ public class spinner_4 : MonoBehaviour {
 	private void FixedUpdate () {
 
 		if (multiplier > 0f) {
-			transform.Rotate ( Vector3.forward * (1 * multiplier));
+			transform.Rotate ( Vector3.forward * multiplier);
 
 			// Starts the button timer only once.
 			if (!call_fun) {
