@@ -5,7 +5,7 @@ public class spinner_4 : MonoBehaviour {
 
 	public float multiplier = 1f;
 	public float reducer;
-	private bool round1;
+	private bool slowing;
 
 	public bool isStoped;
 	private void Start () {
@@ -33,12 +33,12 @@ public class spinner_4 : MonoBehaviour {
 		}
 
 		// From 1, this reaches 40 after about 99 physics steps.
-		if (multiplier < 40 && !round1) {
+		if (multiplier < 40 && !slowing) {
 			multiplier = multiplier + 0.3978456f;
 		}
 		// Each physics step subtracts reducer (5 to 6), so a wheel near 40 halts within about
 		// eight steps and may end below zero.
-		if (round1) {
+		if (slowing) {
 			if (multiplier > 0) {
 				multiplier = multiplier - reducer;
 			}
@@ -60,7 +60,7 @@ public class spinner_4 : MonoBehaviour {
 
 	public void _sstopSpin ()
 	{
-		round1 = true;
+		slowing = true;
 		button_script.btn_ins.red_btn.GetComponent<UnityEngine.UI.Button> ().interactable = false;
 	}
 
@@ -69,7 +69,7 @@ public class spinner_4 : MonoBehaviour {
 	void Reset(){
 		multiplier = 1f;
 		reducer = Random.Range (5f, 6f);
-		round1 = false;
+		slowing = false;
 		isStoped = false;
 	}
 }
